@@ -4,13 +4,6 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="svcTC2APISoap", Namespace="https://services.alarmnet.com/TC2/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PanelBaseInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(NotificationInfoBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeviceInfo))]
     public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.alarmnet.com/TC2/GetAllNotificationLists", RequestNamespace="https://services.alarmnet.com/TC2/", ResponseNamespace="https://services.alarmnet.com/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -353,9 +346,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnGetPanelFullStatusByDeviceIDExOperationCompleted(object arg) {
-            if ((this.GetPanelFullStatusByDeviceIDExCompleted != null)) {
+            if ((this.getPanelFullStatusByDeviceIDExCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPanelFullStatusByDeviceIDExCompleted(this, new GetPanelFullStatusByDeviceIDExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPanelFullStatusByDeviceIDExCompletedHandler(this, new GetPanelFullStatusByDeviceIDExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -385,9 +378,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnGetZonesListInStateOperationCompleted(object arg) {
-            if ((this.GetZonesListInStateCompleted != null)) {
+            if ((this.getZonesListInStateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetZonesListInStateCompleted(this, new GetZonesListInStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getZonesListInStateCompletedHandler(this, new GetZonesListInStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -417,9 +410,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnGetZonesListInStateExOperationCompleted(object arg) {
-            if ((this.GetZonesListInStateExCompleted != null)) {
+            if ((this.getZonesListInStateExCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetZonesListInStateExCompleted(this, new GetZonesListInStateExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getZonesListInStateExCompletedHandler(this, new GetZonesListInStateExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -451,9 +444,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnGetPanelMetaDataAndFullStatusByDeviceIDOperationCompleted(object arg) {
-            if ((this.GetPanelMetaDataAndFullStatusByDeviceIDCompleted != null)) {
+            if ((this.getPanelMetaDataAndFullStatusByDeviceIDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPanelMetaDataAndFullStatusByDeviceIDCompleted(this, new GetPanelMetaDataAndFullStatusByDeviceIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPanelMetaDataAndFullStatusByDeviceIDCompletedHandler(this, new GetPanelMetaDataAndFullStatusByDeviceIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -485,9 +478,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnGetPanelMetaDataAndFullStatusByDeviceIDExOperationCompleted(object arg) {
-            if ((this.GetPanelMetaDataAndFullStatusByDeviceIDExCompleted != null)) {
+            if ((this.getPanelMetaDataAndFullStatusByDeviceIDExCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPanelMetaDataAndFullStatusByDeviceIDExCompleted(this, new GetPanelMetaDataAndFullStatusByDeviceIDExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPanelMetaDataAndFullStatusByDeviceIDExCompletedHandler(this, new GetPanelMetaDataAndFullStatusByDeviceIDExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

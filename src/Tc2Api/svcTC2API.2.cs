@@ -14,121 +14,121 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         public event GetUserDetailsCompletedEventHandler GetUserDetailsCompleted {
             // Subscribing the same handler twice makes it run twice, and each removal takes out
             // only one copy.
-            add { q += value; }
+            add { getUserDetailsCompletedHandler += value; }
             // Removing a handler that was never added changes nothing and throws nothing.
-            remove { q -= value; }
+            remove { getUserDetailsCompletedHandler -= value; }
         }
         public event GetUserDetailsExCompletedEventHandler GetUserDetailsExCompleted {
-            add { r += value; }
-            remove { r -= value; }
+            add { getUserDetailsExCompletedHandler += value; }
+            remove { getUserDetailsExCompletedHandler -= value; }
         }
         public event SaveUserCompletedEventHandler SaveUserCompleted {
-            add { t += value; }
-            remove { t -= value; }
+            add { saveUserCompletedHandler += value; }
+            remove { saveUserCompletedHandler -= value; }
         }
         public event SaveUserExCompletedEventHandler SaveUserExCompleted {
-            add { u += value; }
-            remove { u -= value; }
+            add { saveUserExCompletedHandler += value; }
+            remove { saveUserExCompletedHandler -= value; }
         }
         public event GetUsersExCompletedEventHandler GetUsersExCompleted {
-            add { v += value; }
-            remove { v -= value; }
+            add { getUsersExCompletedHandler += value; }
+            remove { getUsersExCompletedHandler -= value; }
         }
         public event SynchronizePanelUserCompletedEventHandler SynchronizePanelUserCompleted {
-            add { w += value; }
-            remove { w -= value; }
+            add { synchronizePanelUserCompletedHandler += value; }
+            remove { synchronizePanelUserCompletedHandler -= value; }
         }
         public event GetSMSEmailCarriersCompletedEventHandler GetSMSEmailCarriersCompleted {
-            add { y += value; }
-            remove { y -= value; }
+            add { getSMSEmailCarriersCompletedHandler += value; }
+            remove { getSMSEmailCarriersCompletedHandler -= value; }
         }
         public event GetNotificationMethodsCompletedEventHandler GetNotificationMethodsCompleted {
-            add { z += value; }
-            remove { z -= value; }
+            add { getNotificationMethodsCompletedHandler += value; }
+            remove { getNotificationMethodsCompletedHandler -= value; }
         }
         public event IsUserNameValidCompletedEventHandler IsUserNameValidCompleted {
-            add { aa += value; }
-            remove { aa -= value; }
+            add { isUserNameValidCompletedHandler += value; }
+            remove { isUserNameValidCompletedHandler -= value; }
         }
         public event SaveCreateUserInfoCompletedEventHandler SaveCreateUserInfoCompleted {
-            add { ab += value; }
-            remove { ab -= value; }
+            add { saveCreateUserInfoCompletedHandler += value; }
+            remove { saveCreateUserInfoCompletedHandler -= value; }
         }
         public event SaveUserClientPreferencesCompletedEventHandler SaveUserClientPreferencesCompleted {
-            add { ac += value; }
-            remove { ac -= value; }
+            add { saveUserClientPreferencesCompletedHandler += value; }
+            remove { saveUserClientPreferencesCompletedHandler -= value; }
         }
         public event GetHelpDocumentsCompletedEventHandler GetHelpDocumentsCompleted {
-            add { ad += value; }
-            remove { ad -= value; }
+            add { getHelpDocumentsCompletedHandler += value; }
+            remove { getHelpDocumentsCompletedHandler -= value; }
         }
         public event UpdateUserLanguageCompletedEventHandler UpdateUserLanguageCompleted {
-            add { ae += value; }
-            remove { ae -= value; }
+            add { updateUserLanguageCompletedHandler += value; }
+            remove { updateUserLanguageCompletedHandler -= value; }
         }
         public event RemoteAuthenticateUserLoginCompletedEventHandler RemoteAuthenticateUserLoginCompleted {
-            add { af += value; }
-            remove { af -= value; }
+            add { remoteAuthenticateUserLoginCompletedHandler += value; }
+            remove { remoteAuthenticateUserLoginCompletedHandler -= value; }
         }
         public event AuthenticateUserLoginCompletedEventHandler AuthenticateUserLoginCompleted {
-            add { ag += value; }
-            remove { ag -= value; }
+            add { authenticateUserLoginCompletedHandler += value; }
+            remove { authenticateUserLoginCompletedHandler -= value; }
         }
         public event AuthenticateUserLoginExCompletedEventHandler AuthenticateUserLoginExCompleted {
-            add { ah += value; }
-            remove { ah -= value; }
+            add { authenticateUserLoginExCompletedHandler += value; }
+            remove { authenticateUserLoginExCompletedHandler -= value; }
         }
         public event AuthenticateGUIDLoginCompletedEventHandler AuthenticateGUIDLoginCompleted {
-            add { ai += value; }
-            remove { ai -= value; }
+            add { authenticateGUIDLoginCompletedHandler += value; }
+            remove { authenticateGUIDLoginCompletedHandler -= value; }
         }
         public event AuthenticateGUIDLoginExCompletedEventHandler AuthenticateGUIDLoginExCompleted {
-            add { aj += value; }
-            remove { aj -= value; }
+            add { authenticateGUIDLoginExCompletedHandler += value; }
+            remove { authenticateGUIDLoginExCompletedHandler -= value; }
         }
         public event GetSessionDetailsCompletedEventHandler GetSessionDetailsCompleted {
-            add { ak += value; }
-            remove { ak -= value; }
+            add { getSessionDetailsCompletedHandler += value; }
+            remove { getSessionDetailsCompletedHandler -= value; }
         }
         /// <summary>
         /// KeepAlive follows the same one-member-per-event rule as the login and logout events
         /// around it. Keep their members apart when reordering these declarations.
         /// </summary>
         public event KeepAliveCompletedEventHandler KeepAliveCompleted {
-            add { al += value; }
-            remove { al -= value; }
+            add { keepAliveCompletedHandler += value; }
+            remove { keepAliveCompletedHandler -= value; }
         }
         public event LogoutCompletedEventHandler LogoutCompleted {
-            add { am += value; }
-            remove { am -= value; }
+            add { logoutCompletedHandler += value; }
+            remove { logoutCompletedHandler -= value; }
         }
         public event AnythingChangedCompletedEventHandler AnythingChangedCompleted {
-            add { an += value; }
-            remove { an -= value; }
+            add { anythingChangedCompletedHandler += value; }
+            remove { anythingChangedCompletedHandler -= value; }
         }
         public event GetInterfaceSchemaDetailsCompletedEventHandler GetInterfaceSchemaDetailsCompleted {
-            add { ao += value; }
-            remove { ao -= value; }
+            add { getInterfaceSchemaDetailsCompletedHandler += value; }
+            remove { getInterfaceSchemaDetailsCompletedHandler -= value; }
         }
         public event GetInterfaceSchemaDetailsExCompletedEventHandler GetInterfaceSchemaDetailsExCompleted {
-            add { ap += value; }
-            remove { ap -= value; }
+            add { getInterfaceSchemaDetailsExCompletedHandler += value; }
+            remove { getInterfaceSchemaDetailsExCompletedHandler -= value; }
         }
         public event TestEmergencyAlertCompletedEventHandler TestEmergencyAlertCompleted {
-            add { aq += value; }
-            remove { aq -= value; }
+            add { testEmergencyAlertCompletedHandler += value; }
+            remove { testEmergencyAlertCompletedHandler -= value; }
         }
         public event UpdateSwitchIconCompletedEventHandler UpdateSwitchIconCompleted {
-            add { ar += value; }
-            remove { ar -= value; }
+            add { updateSwitchIconCompletedHandler += value; }
+            remove { updateSwitchIconCompletedHandler -= value; }
         }
         /// <summary>
         /// When adding a completion event, give it its own member, used by both its add and its
         /// remove.
         /// </summary>
         public event UpdateThermostatScheduleCompletedEventHandler UpdateThermostatScheduleCompleted {
-            add { at += value; }
-            remove { at -= value; }
+            add { updateThermostatScheduleCompletedHandler += value; }
+            remove { updateThermostatScheduleCompletedHandler -= value; }
         }
     }
 }

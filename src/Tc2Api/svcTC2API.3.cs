@@ -9,38 +9,38 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         /// written for the other.
         /// </summary>
         public event GetThermostatScheduleCompletedEventHandler GetThermostatScheduleCompleted {
-            add { au += value; }
-            remove { au -= value; }
+            add { getThermostatScheduleCompletedHandler += value; }
+            remove { getThermostatScheduleCompletedHandler -= value; }
         }
 
         public event ExecuteASceneCompletedEventHandler ExecuteASceneCompleted {
-            add { av += value; }
-            remove { av -= value; }
+            add { executeASceneCompletedHandler += value; }
+            remove { executeASceneCompletedHandler -= value; }
         }
 
         public event CreateEditASceneCompletedEventHandler CreateEditASceneCompleted {
-            add { aw += value; }
-            remove { aw -= value; }
+            add { createEditASceneCompletedHandler += value; }
+            remove { createEditASceneCompletedHandler -= value; }
         }
 
         public event DeleteASceneCompletedEventHandler DeleteASceneCompleted {
-            add { ax += value; }
-            remove { ax -= value; }
+            add { deleteASceneCompletedHandler += value; }
+            remove { deleteASceneCompletedHandler -= value; }
         }
 
         public event GetASceneCompletedEventHandler GetASceneCompleted {
-            add { ay += value; }
-            remove { ay -= value; }
+            add { getASceneCompletedHandler += value; }
+            remove { getASceneCompletedHandler -= value; }
         }
 
         public event GetSceneListCompletedEventHandler GetSceneListCompleted {
-            add { az += value; }
-            remove { az -= value; }
+            add { getSceneListCompletedHandler += value; }
+            remove { getSceneListCompletedHandler -= value; }
         }
 
         public event GetAutomationDeviceStatusCompletedEventHandler GetAutomationDeviceStatusCompleted {
-            add { ba += value; }
-            remove { ba -= value; }
+            add { getAutomationDeviceStatusCompletedHandler += value; }
+            remove { getAutomationDeviceStatusCompletedHandler -= value; }
         }
 
         /// <summary>
@@ -49,23 +49,23 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         /// other call.
         /// </summary>
         public event GetAutomationDeviceStatusExCompletedEventHandler GetAutomationDeviceStatusExCompleted {
-            add { bb += value; }
-            remove { bb -= value; }
+            add { getAutomationDeviceStatusExCompletedHandler += value; }
+            remove { getAutomationDeviceStatusExCompletedHandler -= value; }
         }
 
         public event ControlALockCompletedEventHandler ControlALockCompleted {
-            add { bc += value; }
-            remove { bc -= value; }
+            add { controlALockCompletedHandler += value; }
+            remove { controlALockCompletedHandler -= value; }
         }
 
         public event ControlAThermostatCompletedEventHandler ControlAThermostatCompleted {
-            add { bd += value; }
-            remove { bd -= value; }
+            add { controlAThermostatCompletedHandler += value; }
+            remove { controlAThermostatCompletedHandler -= value; }
         }
 
         public event ControlASwitchCompletedEventHandler ControlASwitchCompleted {
-            add { be += value; }
-            remove { be -= value; }
+            add { controlASwitchCompletedHandler += value; }
+            remove { controlASwitchCompletedHandler -= value; }
         }
 
         /// <summary>
@@ -73,68 +73,68 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         /// separate events. A handler on one is not told when the other finishes.
         /// </summary>
         public event RunAutomationSynchronizationCompletedEventHandler RunAutomationSynchronizationCompleted {
-            add { bf += value; }
-            remove { bf -= value; }
+            add { runAutomationSynchronizationCompletedHandler += value; }
+            remove { runAutomationSynchronizationCompletedHandler -= value; }
         }
 
         public event SynchronizeSecurityPanelCompletedEventHandler SynchronizeSecurityPanelCompleted {
-            add { bg += value; }
-            remove { bg -= value; }
+            add { synchronizeSecurityPanelCompletedHandler += value; }
+            remove { synchronizeSecurityPanelCompletedHandler -= value; }
         }
 
         public event GetSyncJobStatusCompletedEventHandler GetSyncJobStatusCompleted {
-            add { bh += value; }
-            remove { bh -= value; }
+            add { getSyncJobStatusCompletedHandler += value; }
+            remove { getSyncJobStatusCompletedHandler -= value; }
         }
 
         public event DisconnectPanelCompletedEventHandler DisconnectPanelCompleted {
-            add { bi += value; }
-            remove { bi -= value; }
+            add { disconnectPanelCompletedHandler += value; }
+            remove { disconnectPanelCompletedHandler -= value; }
         }
 
         public event GetContentConfigurationCompletedEventHandler GetContentConfigurationCompleted {
-            add { bj += value; }
-            remove { bj -= value; }
+            add { getContentConfigurationCompletedHandler += value; }
+            remove { getContentConfigurationCompletedHandler -= value; }
         }
 
         public event SaveContentConfigurationCompletedEventHandler SaveContentConfigurationCompleted {
-            add { bk += value; }
-            remove { bk -= value; }
+            add { saveContentConfigurationCompletedHandler += value; }
+            remove { saveContentConfigurationCompletedHandler -= value; }
         }
 
         public event GetSlideShowPhotosCompletedEventHandler GetSlideShowPhotosCompleted {
-            add { bl += value; }
-            remove { bl -= value; }
+            add { getSlideShowPhotosCompletedHandler += value; }
+            remove { getSlideShowPhotosCompletedHandler -= value; }
         }
 
         public event AddSlideShowPhotoCompletedEventHandler AddSlideShowPhotoCompleted {
-            add { bm += value; }
-            remove { bm -= value; }
+            add { addSlideShowPhotoCompletedHandler += value; }
+            remove { addSlideShowPhotoCompletedHandler -= value; }
         }
 
         public event DeleteSlideShowPhotoCompletedEventHandler DeleteSlideShowPhotoCompleted {
-            add { bn += value; }
-            remove { bn -= value; }
+            add { deleteSlideShowPhotoCompletedHandler += value; }
+            remove { deleteSlideShowPhotoCompletedHandler -= value; }
         }
 
         public event GetCurrentWeatherCompletedEventHandler GetCurrentWeatherCompleted {
-            add { bo += value; }
-            remove { bo -= value; }
+            add { getCurrentWeatherCompletedHandler += value; }
+            remove { getCurrentWeatherCompletedHandler -= value; }
         }
 
         public event GetForecastWeatherCompletedEventHandler GetForecastWeatherCompleted {
-            add { bp += value; }
-            remove { bp -= value; }
+            add { getForecastWeatherCompletedHandler += value; }
+            remove { getForecastWeatherCompletedHandler -= value; }
         }
 
         public event GetDealerMessagesCompletedEventHandler GetDealerMessagesCompleted {
-            add { bq += value; }
-            remove { bq -= value; }
+            add { getDealerMessagesCompletedHandler += value; }
+            remove { getDealerMessagesCompletedHandler -= value; }
         }
 
         public event UpdateDealerMessageReadStateCompletedEventHandler UpdateDealerMessageReadStateCompleted {
-            add { br += value; }
-            remove { br -= value; }
+            add { updateDealerMessageReadStateCompletedHandler += value; }
+            remove { updateDealerMessageReadStateCompletedHandler -= value; }
         }
 
         /// <summary>
@@ -142,18 +142,18 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         /// Subscribe to the one that matches the call made.
         /// </summary>
         public event ValidateEmailAddressInSessionCompletedEventHandler ValidateEmailAddressInSessionCompleted {
-            add { bs += value; }
-            remove { bs -= value; }
+            add { validateEmailAddressInSessionCompletedHandler += value; }
+            remove { validateEmailAddressInSessionCompletedHandler -= value; }
         }
 
         public event ValidateEmailAddressCompletedEventHandler ValidateEmailAddressCompleted {
-            add { bt += value; }
-            remove { bt -= value; }
+            add { validateEmailAddressCompletedHandler += value; }
+            remove { validateEmailAddressCompletedHandler -= value; }
         }
 
         public event SendEmailValidationDetailsCompletedEventHandler SendEmailValidationDetailsCompleted {
-            add { bu += value; }
-            remove { bu -= value; }
+            add { sendEmailValidationDetailsCompletedHandler += value; }
+            remove { sendEmailValidationDetailsCompletedHandler -= value; }
         }
     }
 }

@@ -6,13 +6,6 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
     using System.ComponentModel;
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="svcTC2APISoap", Namespace="https://services.alarmnet.com/TC2/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PanelBaseInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeviceInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(NotificationInfoBase))]
     public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         public event GetCameraConfigurationCompletedEventHandler GetCameraConfigurationCompleted;

@@ -7,6 +7,16 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
     
     public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.alarmnet.com/TC2/GetUserDetailsEx", RequestNamespace="https://services.alarmnet.com/TC2/", ResponseNamespace="https://services.alarmnet.com/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public WebMethodResults GetUserDetailsEx(string SessionID, long ManageUserId, int UserTypeId, string AdditionalInput) {
+            object[] results = this.Invoke("GetUserDetailsEx", new object[] {
+                        SessionID,
+                        ManageUserId,
+                        UserTypeId,
+                        AdditionalInput});
+            return ((WebMethodResults)(results[0]));
+        }
+        
         /// <summary>
         /// Starts GetUserDetailsEx without blocking. The reply is raised through
         /// GetUserDetailsExCompleted, with userState handed back unchanged so the caller can match
@@ -37,9 +47,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         private void OnGetUserDetailsExOperationCompleted(object arg) {
             // With no subscriber, the reply, including any error from the call, is dropped without
             // notice.
-            if ((this.GetUserDetailsExCompleted != null)) {
+            if ((this.getUserDetailsExCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUserDetailsExCompleted(this, new GetUserDetailsExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserDetailsExCompletedHandler(this, new GetUserDetailsExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -86,9 +96,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnSaveUserOperationCompleted(object arg) {
-            if ((this.SaveUserCompleted != null)) {
+            if ((this.saveUserCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveUserCompleted(this, new SaveUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveUserCompletedHandler(this, new SaveUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -123,9 +133,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         private void OnSaveUserExOperationCompleted(object arg) {
             // This handler is separate from the SaveUser one, so a subscriber to SaveUserCompleted
             // is not notified for SaveUserEx calls.
-            if ((this.SaveUserExCompleted != null)) {
+            if ((this.saveUserExCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveUserExCompleted(this, new SaveUserExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveUserExCompletedHandler(this, new SaveUserExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -157,9 +167,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnGetUsersExOperationCompleted(object arg) {
-            if ((this.GetUsersExCompleted != null)) {
+            if ((this.getUsersExCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUsersExCompleted(this, new GetUsersExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUsersExCompletedHandler(this, new GetUsersExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -195,9 +205,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnSynchronizePanelUserOperationCompleted(object arg) {
-            if ((this.SynchronizePanelUserCompleted != null)) {
+            if ((this.synchronizePanelUserCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SynchronizePanelUserCompleted(this, new SynchronizePanelUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.synchronizePanelUserCompletedHandler(this, new SynchronizePanelUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -227,9 +237,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnGetSMSEmailCarriersOperationCompleted(object arg) {
-            if ((this.GetSMSEmailCarriersCompleted != null)) {
+            if ((this.getSMSEmailCarriersCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSMSEmailCarriersCompleted(this, new GetSMSEmailCarriersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSMSEmailCarriersCompletedHandler(this, new GetSMSEmailCarriersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -253,9 +263,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnGetNotificationMethodsOperationCompleted(object arg) {
-            if ((this.GetNotificationMethodsCompleted != null)) {
+            if ((this.getNotificationMethodsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetNotificationMethodsCompleted(this, new GetNotificationMethodsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getNotificationMethodsCompletedHandler(this, new GetNotificationMethodsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -285,9 +295,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnIsUserNameValidOperationCompleted(object arg) {
-            if ((this.IsUserNameValidCompleted != null)) {
+            if ((this.isUserNameValidCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IsUserNameValidCompleted(this, new IsUserNameValidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.isUserNameValidCompletedHandler(this, new IsUserNameValidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -316,9 +326,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnSaveCreateUserInfoOperationCompleted(object arg) {
-            if ((this.SaveCreateUserInfoCompleted != null)) {
+            if ((this.saveCreateUserInfoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveCreateUserInfoCompleted(this, new SaveCreateUserInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveCreateUserInfoCompletedHandler(this, new SaveCreateUserInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -348,9 +358,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnSaveUserClientPreferencesOperationCompleted(object arg) {
-            if ((this.SaveUserClientPreferencesCompleted != null)) {
+            if ((this.saveUserClientPreferencesCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveUserClientPreferencesCompleted(this, new SaveUserClientPreferencesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveUserClientPreferencesCompletedHandler(this, new SaveUserClientPreferencesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -377,9 +387,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnGetHelpDocumentsOperationCompleted(object arg) {
-            if ((this.GetHelpDocumentsCompleted != null)) {
+            if ((this.getHelpDocumentsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetHelpDocumentsCompleted(this, new GetHelpDocumentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getHelpDocumentsCompletedHandler(this, new GetHelpDocumentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -413,9 +423,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnUpdateUserLanguageOperationCompleted(object arg) {
-            if ((this.UpdateUserLanguageCompleted != null)) {
+            if ((this.updateUserLanguageCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateUserLanguageCompleted(this, new UpdateUserLanguageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateUserLanguageCompletedHandler(this, new UpdateUserLanguageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -449,9 +459,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnRemoteAuthenticateUserLoginOperationCompleted(object arg) {
-            if ((this.RemoteAuthenticateUserLoginCompleted != null)) {
+            if ((this.remoteAuthenticateUserLoginCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RemoteAuthenticateUserLoginCompleted(this, new RemoteAuthenticateUserLoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.remoteAuthenticateUserLoginCompletedHandler(this, new RemoteAuthenticateUserLoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -486,9 +496,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnAuthenticateUserLoginOperationCompleted(object arg) {
-            if ((this.AuthenticateUserLoginCompleted != null)) {
+            if ((this.authenticateUserLoginCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AuthenticateUserLoginCompleted(this, new AuthenticateUserLoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.authenticateUserLoginCompletedHandler(this, new AuthenticateUserLoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -524,9 +534,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnAuthenticateUserLoginExOperationCompleted(object arg) {
-            if ((this.AuthenticateUserLoginExCompleted != null)) {
+            if ((this.authenticateUserLoginExCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AuthenticateUserLoginExCompleted(this, new AuthenticateUserLoginExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.authenticateUserLoginExCompletedHandler(this, new AuthenticateUserLoginExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -558,9 +568,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnAuthenticateGUIDLoginOperationCompleted(object arg) {
-            if ((this.AuthenticateGUIDLoginCompleted != null)) {
+            if ((this.authenticateGUIDLoginCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AuthenticateGUIDLoginCompleted(this, new AuthenticateGUIDLoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.authenticateGUIDLoginCompletedHandler(this, new AuthenticateGUIDLoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -594,9 +604,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnAuthenticateGUIDLoginExOperationCompleted(object arg) {
-            if ((this.AuthenticateGUIDLoginExCompleted != null)) {
+            if ((this.authenticateGUIDLoginExCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AuthenticateGUIDLoginExCompleted(this, new AuthenticateGUIDLoginExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.authenticateGUIDLoginExCompletedHandler(this, new AuthenticateGUIDLoginExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -628,9 +638,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnGetSessionDetailsOperationCompleted(object arg) {
-            if ((this.GetSessionDetailsCompleted != null)) {
+            if ((this.getSessionDetailsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSessionDetailsCompleted(this, new GetSessionDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSessionDetailsCompletedHandler(this, new GetSessionDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

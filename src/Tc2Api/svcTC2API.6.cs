@@ -4,6 +4,22 @@ using System.Xml.Serialization;
 namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
     public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.alarmnet.com/TC2/ControlAThermostat", RequestNamespace="https://services.alarmnet.com/TC2/", ResponseNamespace="https://services.alarmnet.com/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public WebMethodResults ControlAThermostat(string SessionID, long DeviceID, long ThermostatID, int CurrentOpModeID, int HeatThreshold, int CoolThreshold, int ThermostatModeID, int HeatSetPoint, int CoolSetPoint, int ThermostatFanModeID) {
+            object[] results = this.Invoke("ControlAThermostat", new object[] {
+                        SessionID,
+                        DeviceID,
+                        ThermostatID,
+                        CurrentOpModeID,
+                        HeatThreshold,
+                        CoolThreshold,
+                        ThermostatModeID,
+                        HeatSetPoint,
+                        CoolSetPoint,
+                        ThermostatFanModeID});
+            return ((WebMethodResults)(results[0]));
+        }
+        
         /// <summary>
         /// Starts ControlAThermostat without blocking and returns at once; the outcome arrives only
         /// through ControlAThermostatCompleted. The SOAP action, namespaces and element names come
@@ -39,14 +55,14 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         private void OnControlAThermostatOperationCompleted(object arg) {
             // With no handler attached, the outcome, including any fault, is dropped without
             // trace.
-            if ((this.ControlAThermostatCompleted != null)) {
+            if ((this.controlAThermostatCompletedHandler != null)) {
                 // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so the cast
                 // holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState pass through unchanged. UserState is the
                 // object given to the Async call, which lets one handler tell concurrent calls
                 // apart.
-                this.ControlAThermostatCompleted(this, new ControlAThermostatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.controlAThermostatCompletedHandler(this, new ControlAThermostatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -102,9 +118,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         /// attached.
         /// </summary>
         private void OnControlASwitchOperationCompleted(object arg) {
-            if ((this.ControlASwitchCompleted != null)) {
+            if ((this.controlASwitchCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ControlASwitchCompleted(this, new ControlASwitchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.controlASwitchCompletedHandler(this, new ControlASwitchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -144,9 +160,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnRunAutomationSynchronizationOperationCompleted(object arg) {
-            if ((this.RunAutomationSynchronizationCompleted != null)) {
+            if ((this.runAutomationSynchronizationCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RunAutomationSynchronizationCompleted(this, new RunAutomationSynchronizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.runAutomationSynchronizationCompletedHandler(this, new RunAutomationSynchronizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -184,9 +200,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnSynchronizeSecurityPanelOperationCompleted(object arg) {
-            if ((this.SynchronizeSecurityPanelCompleted != null)) {
+            if ((this.synchronizeSecurityPanelCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SynchronizeSecurityPanelCompleted(this, new SynchronizeSecurityPanelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.synchronizeSecurityPanelCompletedHandler(this, new SynchronizeSecurityPanelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -221,9 +237,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnGetSyncJobStatusOperationCompleted(object arg) {
-            if ((this.GetSyncJobStatusCompleted != null)) {
+            if ((this.getSyncJobStatusCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSyncJobStatusCompleted(this, new GetSyncJobStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSyncJobStatusCompletedHandler(this, new GetSyncJobStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -255,9 +271,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnDisconnectPanelOperationCompleted(object arg) {
-            if ((this.DisconnectPanelCompleted != null)) {
+            if ((this.disconnectPanelCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DisconnectPanelCompleted(this, new DisconnectPanelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.disconnectPanelCompletedHandler(this, new DisconnectPanelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -287,9 +303,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnGetContentConfigurationOperationCompleted(object arg) {
-            if ((this.GetContentConfigurationCompleted != null)) {
+            if ((this.getContentConfigurationCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetContentConfigurationCompleted(this, new GetContentConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContentConfigurationCompletedHandler(this, new GetContentConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -325,9 +341,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnSaveContentConfigurationOperationCompleted(object arg) {
-            if ((this.SaveContentConfigurationCompleted != null)) {
+            if ((this.saveContentConfigurationCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SaveContentConfigurationCompleted(this, new SaveContentConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveContentConfigurationCompletedHandler(this, new SaveContentConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -356,9 +372,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnGetSlideShowPhotosOperationCompleted(object arg) {
-            if ((this.GetSlideShowPhotosCompleted != null)) {
+            if ((this.getSlideShowPhotosCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSlideShowPhotosCompleted(this, new GetSlideShowPhotosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSlideShowPhotosCompletedHandler(this, new GetSlideShowPhotosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -395,9 +411,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnAddSlideShowPhotoOperationCompleted(object arg) {
-            if ((this.AddSlideShowPhotoCompleted != null)) {
+            if ((this.addSlideShowPhotoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddSlideShowPhotoCompleted(this, new AddSlideShowPhotoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addSlideShowPhotoCompletedHandler(this, new AddSlideShowPhotoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -429,9 +445,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnDeleteSlideShowPhotoOperationCompleted(object arg) {
-            if ((this.DeleteSlideShowPhotoCompleted != null)) {
+            if ((this.deleteSlideShowPhotoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteSlideShowPhotoCompleted(this, new DeleteSlideShowPhotoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteSlideShowPhotoCompletedHandler(this, new DeleteSlideShowPhotoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -461,9 +477,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnGetCurrentWeatherOperationCompleted(object arg) {
-            if ((this.GetCurrentWeatherCompleted != null)) {
+            if ((this.getCurrentWeatherCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCurrentWeatherCompleted(this, new GetCurrentWeatherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCurrentWeatherCompletedHandler(this, new GetCurrentWeatherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -494,9 +510,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnGetForecastWeatherOperationCompleted(object arg) {
-            if ((this.GetForecastWeatherCompleted != null)) {
+            if ((this.getForecastWeatherCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetForecastWeatherCompleted(this, new GetForecastWeatherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getForecastWeatherCompletedHandler(this, new GetForecastWeatherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -526,9 +542,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnGetDealerMessagesOperationCompleted(object arg) {
-            if ((this.GetDealerMessagesCompleted != null)) {
+            if ((this.getDealerMessagesCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDealerMessagesCompleted(this, new GetDealerMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDealerMessagesCompletedHandler(this, new GetDealerMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -560,9 +576,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnUpdateDealerMessageReadStateOperationCompleted(object arg) {
-            if ((this.UpdateDealerMessageReadStateCompleted != null)) {
+            if ((this.updateDealerMessageReadStateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateDealerMessageReadStateCompleted(this, new UpdateDealerMessageReadStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateDealerMessageReadStateCompletedHandler(this, new UpdateDealerMessageReadStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -598,9 +614,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnValidateEmailAddressInSessionOperationCompleted(object arg) {
-            if ((this.ValidateEmailAddressInSessionCompleted != null)) {
+            if ((this.validateEmailAddressInSessionCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ValidateEmailAddressInSessionCompleted(this, new ValidateEmailAddressInSessionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.validateEmailAddressInSessionCompletedHandler(this, new ValidateEmailAddressInSessionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -633,9 +649,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnValidateEmailAddressOperationCompleted(object arg) {
-            if ((this.ValidateEmailAddressCompleted != null)) {
+            if ((this.validateEmailAddressCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ValidateEmailAddressCompleted(this, new ValidateEmailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.validateEmailAddressCompletedHandler(this, new ValidateEmailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -665,9 +681,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnSendEmailValidationDetailsOperationCompleted(object arg) {
-            if ((this.SendEmailValidationDetailsCompleted != null)) {
+            if ((this.sendEmailValidationDetailsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SendEmailValidationDetailsCompleted(this, new SendEmailValidationDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sendEmailValidationDetailsCompletedHandler(this, new SendEmailValidationDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -1,11 +1,4 @@
 namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.Web.Services.WebServiceBindingAttribute(Name="svcTC2APISoap", Namespace="https://services.monitoring-api.example/TC2/")]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(DeviceInfo))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(PanelBaseInfo))]
-[System.Xml.Serialization.XmlIncludeAttribute(typeof(NotificationInfoBase))]
 public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
     public void GetGPSDevicesAsync(string SessionId, long LocationId) {
@@ -22,13 +15,13 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
     }
 
     private void OnGetGPSDevicesOperationCompleted(object arg) {
-        if ((this.GetGPSDevicesCompleted != null)) {
+        if ((this.getGPSDevicesCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetGPSDevicesCompleted(this, new GetGPSDevicesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getGPSDevicesCompletedHandler(this, new GetGPSDevicesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.monitoring-api.example/TC2/GetGPSDeviceLocationData", RequestNamespace="https://services.monitoring-api.example/TC2/", ResponseNamespace="https://services.monitoring-api.example/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.alarmnet.com/TC2/GetGPSDeviceLocationData", RequestNamespace="https://services.alarmnet.com/TC2/", ResponseNamespace="https://services.alarmnet.com/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public GPSLocationResult GetGPSDeviceLocationData(string SessionId, long DeviceID, long LocationId) {
         object[] results = this.Invoke("GetGPSDeviceLocationData", new object[] {
                     SessionId,
@@ -52,13 +45,13 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
     }
 
     private void OnGetGPSDeviceLocationDataOperationCompleted(object arg) {
-        if ((this.GetGPSDeviceLocationDataCompleted != null)) {
+        if ((this.getGPSDeviceLocationDataCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetGPSDeviceLocationDataCompleted(this, new GetGPSDeviceLocationDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getGPSDeviceLocationDataCompletedHandler(this, new GetGPSDeviceLocationDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.monitoring-api.example/TC2/GetGPSDeviceGeoFence", RequestNamespace="https://services.monitoring-api.example/TC2/", ResponseNamespace="https://services.monitoring-api.example/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.alarmnet.com/TC2/GetGPSDeviceGeoFence", RequestNamespace="https://services.alarmnet.com/TC2/", ResponseNamespace="https://services.alarmnet.com/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public GPSDeviceGeoFenceResult GetGPSDeviceGeoFence(string SessionId, long DeviceID) {
         object[] results = this.Invoke("GetGPSDeviceGeoFence", new object[] {
                     SessionId,
@@ -80,13 +73,13 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
     }
 
     private void OnGetGPSDeviceGeoFenceOperationCompleted(object arg) {
-        if ((this.GetGPSDeviceGeoFenceCompleted != null)) {
+        if ((this.getGPSDeviceGeoFenceCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetGPSDeviceGeoFenceCompleted(this, new GetGPSDeviceGeoFenceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getGPSDeviceGeoFenceCompletedHandler(this, new GetGPSDeviceGeoFenceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.monitoring-api.example/TC2/GetEnteredGPSGeofences", RequestNamespace="https://services.monitoring-api.example/TC2/", ResponseNamespace="https://services.monitoring-api.example/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.alarmnet.com/TC2/GetEnteredGPSGeofences", RequestNamespace="https://services.alarmnet.com/TC2/", ResponseNamespace="https://services.alarmnet.com/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public GeofenceListResult GetEnteredGPSGeofences(string SessionId, long DeviceID) {
         object[] results = this.Invoke("GetEnteredGPSGeofences", new object[] {
                     SessionId,
@@ -108,13 +101,13 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
     }
 
     private void OnGetEnteredGPSGeofencesOperationCompleted(object arg) {
-        if ((this.GetEnteredGPSGeofencesCompleted != null)) {
+        if ((this.getEnteredGPSGeofencesCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetEnteredGPSGeofencesCompleted(this, new GetEnteredGPSGeofencesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getEnteredGPSGeofencesCompletedHandler(this, new GetEnteredGPSGeofencesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.monitoring-api.example/TC2/SendGPSLocateNowMessage", RequestNamespace="https://services.monitoring-api.example/TC2/", ResponseNamespace="https://services.monitoring-api.example/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.alarmnet.com/TC2/SendGPSLocateNowMessage", RequestNamespace="https://services.alarmnet.com/TC2/", ResponseNamespace="https://services.alarmnet.com/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public WebMethodResults SendGPSLocateNowMessage(string SessionId, long DeviceID, long LocationId) {
         object[] results = this.Invoke("SendGPSLocateNowMessage", new object[] {
                     SessionId,
@@ -138,13 +131,13 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
     }
 
     private void OnSendGPSLocateNowMessageOperationCompleted(object arg) {
-        if ((this.SendGPSLocateNowMessageCompleted != null)) {
+        if ((this.sendGPSLocateNowMessageCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.SendGPSLocateNowMessageCompleted(this, new SendGPSLocateNowMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.sendGPSLocateNowMessageCompletedHandler(this, new SendGPSLocateNowMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.monitoring-api.example/TC2/SavePhotoForGPSDevice", RequestNamespace="https://services.monitoring-api.example/TC2/", ResponseNamespace="https://services.monitoring-api.example/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.alarmnet.com/TC2/SavePhotoForGPSDevice", RequestNamespace="https://services.alarmnet.com/TC2/", ResponseNamespace="https://services.alarmnet.com/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public PhotoURLResult SavePhotoForGPSDevice(string SessionId, long DeviceID, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] Image) {
         object[] results = this.Invoke("SavePhotoForGPSDevice", new object[] {
                     SessionId,
@@ -168,13 +161,13 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
     }
 
     private void OnSavePhotoForGPSDeviceOperationCompleted(object arg) {
-        if ((this.SavePhotoForGPSDeviceCompleted != null)) {
+        if ((this.savePhotoForGPSDeviceCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.SavePhotoForGPSDeviceCompleted(this, new SavePhotoForGPSDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.savePhotoForGPSDeviceCompletedHandler(this, new SavePhotoForGPSDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.monitoring-api.example/TC2/SaveGPSDeviceData", RequestNamespace="https://services.monitoring-api.example/TC2/", ResponseNamespace="https://services.monitoring-api.example/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.alarmnet.com/TC2/SaveGPSDeviceData", RequestNamespace="https://services.alarmnet.com/TC2/", ResponseNamespace="https://services.alarmnet.com/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public WebMethodResults SaveGPSDeviceData(string SessionId, GPSInfo GPSData) {
         object[] results = this.Invoke("SaveGPSDeviceData", new object[] {
                     SessionId,
@@ -196,13 +189,13 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
     }
 
     private void OnSaveGPSDeviceDataOperationCompleted(object arg) {
-        if ((this.SaveGPSDeviceDataCompleted != null)) {
+        if ((this.saveGPSDeviceDataCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.SaveGPSDeviceDataCompleted(this, new SaveGPSDeviceDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.saveGPSDeviceDataCompletedHandler(this, new SaveGPSDeviceDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.monitoring-api.example/TC2/RequestTWMSession", RequestNamespace="https://services.monitoring-api.example/TC2/", ResponseNamespace="https://services.monitoring-api.example/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.alarmnet.com/TC2/RequestTWMSession", RequestNamespace="https://services.alarmnet.com/TC2/", ResponseNamespace="https://services.alarmnet.com/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public GPSPopupURLResult RequestTWMSession(string SessionID, long LocationID) {
         object[] results = this.Invoke("RequestTWMSession", new object[] {
                     SessionID,
@@ -224,13 +217,13 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
     }
 
     private void OnRequestTWMSessionOperationCompleted(object arg) {
-        if ((this.RequestTWMSessionCompleted != null)) {
+        if ((this.requestTWMSessionCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.RequestTWMSessionCompleted(this, new RequestTWMSessionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.requestTWMSessionCompletedHandler(this, new RequestTWMSessionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.monitoring-api.example/TC2/GetEulaInfo", RequestNamespace="https://services.monitoring-api.example/TC2/", ResponseNamespace="https://services.monitoring-api.example/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.alarmnet.com/TC2/GetEulaInfo", RequestNamespace="https://services.alarmnet.com/TC2/", ResponseNamespace="https://services.alarmnet.com/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public EULAResults GetEulaInfo(string SessionID, bool IsPostLoginEula) {
         object[] results = this.Invoke("GetEulaInfo", new object[] {
                     SessionID,
@@ -252,13 +245,13 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
     }
 
     private void OnGetEulaInfoOperationCompleted(object arg) {
-        if ((this.GetEulaInfoCompleted != null)) {
+        if ((this.getEulaInfoCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetEulaInfoCompleted(this, new GetEulaInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getEulaInfoCompletedHandler(this, new GetEulaInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.monitoring-api.example/TC2/GetEulaText", RequestNamespace="https://services.monitoring-api.example/TC2/", ResponseNamespace="https://services.monitoring-api.example/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.alarmnet.com/TC2/GetEulaText", RequestNamespace="https://services.alarmnet.com/TC2/", ResponseNamespace="https://services.alarmnet.com/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public EULATextResults GetEulaText(long EulaID, long LanguageID, string SessionID) {
         object[] results = this.Invoke("GetEulaText", new object[] {
                     EulaID,
@@ -282,13 +275,13 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
     }
 
     private void OnGetEulaTextOperationCompleted(object arg) {
-        if ((this.GetEulaTextCompleted != null)) {
+        if ((this.getEulaTextCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetEulaTextCompleted(this, new GetEulaTextCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getEulaTextCompletedHandler(this, new GetEulaTextCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.monitoring-api.example/TC2/signEULA", RequestNamespace="https://services.monitoring-api.example/TC2/", ResponseNamespace="https://services.monitoring-api.example/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.alarmnet.com/TC2/signEULA", RequestNamespace="https://services.alarmnet.com/TC2/", ResponseNamespace="https://services.alarmnet.com/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public WebMethodResults signEULA(string SessionID, long EulaId, long LanguageId, long CountryId) {
         object[] results = this.Invoke("signEULA", new object[] {
                     SessionID,
@@ -314,13 +307,13 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
     }
 
     private void OnsignEULAOperationCompleted(object arg) {
-        if ((this.signEULACompleted != null)) {
+        if ((this.signEULACompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.signEULACompleted(this, new signEULACompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.signEULACompletedHandler(this, new signEULACompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.monitoring-api.example/TC2/GetPreLoginEulaInfo", RequestNamespace="https://services.monitoring-api.example/TC2/", ResponseNamespace="https://services.monitoring-api.example/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.alarmnet.com/TC2/GetPreLoginEulaInfo", RequestNamespace="https://services.alarmnet.com/TC2/", ResponseNamespace="https://services.alarmnet.com/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public EULAResults GetPreLoginEulaInfo() {
         object[] results = this.Invoke("GetPreLoginEulaInfo", new object[0]);
         return ((EULAResults)(results[0]));
@@ -338,13 +331,13 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
     }
 
     private void OnGetPreLoginEulaInfoOperationCompleted(object arg) {
-        if ((this.GetPreLoginEulaInfoCompleted != null)) {
+        if ((this.getPreLoginEulaInfoCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetPreLoginEulaInfoCompleted(this, new GetPreLoginEulaInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getPreLoginEulaInfoCompletedHandler(this, new GetPreLoginEulaInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.monitoring-api.example/TC2/GetPreLoginEulaText", RequestNamespace="https://services.monitoring-api.example/TC2/", ResponseNamespace="https://services.monitoring-api.example/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.alarmnet.com/TC2/GetPreLoginEulaText", RequestNamespace="https://services.alarmnet.com/TC2/", ResponseNamespace="https://services.alarmnet.com/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public EULATextResults GetPreLoginEulaText(long EulaID, long LanguageID) {
         object[] results = this.Invoke("GetPreLoginEulaText", new object[] {
                     EulaID,
@@ -366,13 +359,13 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
     }
 
     private void OnGetPreLoginEulaTextOperationCompleted(object arg) {
-        if ((this.GetPreLoginEulaTextCompleted != null)) {
+        if ((this.getPreLoginEulaTextCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetPreLoginEulaTextCompleted(this, new GetPreLoginEulaTextCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getPreLoginEulaTextCompletedHandler(this, new GetPreLoginEulaTextCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.monitoring-api.example/TC2/GetVideoPIRConfiguration", RequestNamespace="https://services.monitoring-api.example/TC2/", ResponseNamespace="https://services.monitoring-api.example/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.alarmnet.com/TC2/GetVideoPIRConfiguration", RequestNamespace="https://services.alarmnet.com/TC2/", ResponseNamespace="https://services.alarmnet.com/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public VideoPIRConfigurationResults GetVideoPIRConfiguration(string SessionID, long DeviceID, string AdditionalInfo) {
         object[] results = this.Invoke("GetVideoPIRConfiguration", new object[] {
                     SessionID,
@@ -396,13 +389,13 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
     }
 
     private void OnGetVideoPIRConfigurationOperationCompleted(object arg) {
-        if ((this.GetVideoPIRConfigurationCompleted != null)) {
+        if ((this.getVideoPIRConfigurationCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetVideoPIRConfigurationCompleted(this, new GetVideoPIRConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getVideoPIRConfigurationCompletedHandler(this, new GetVideoPIRConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.monitoring-api.example/TC2/GetVideoPIRLocationDeviceList", RequestNamespace="https://services.monitoring-api.example/TC2/", ResponseNamespace="https://services.monitoring-api.example/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.alarmnet.com/TC2/GetVideoPIRLocationDeviceList", RequestNamespace="https://services.alarmnet.com/TC2/", ResponseNamespace="https://services.alarmnet.com/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public VideoPIRListResults GetVideoPIRLocationDeviceList(string SessionID, long LocationID, string AdditionalInfo) {
         object[] results = this.Invoke("GetVideoPIRLocationDeviceList", new object[] {
                     SessionID,
@@ -426,13 +419,13 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
     }
 
     private void OnGetVideoPIRLocationDeviceListOperationCompleted(object arg) {
-        if ((this.GetVideoPIRLocationDeviceListCompleted != null)) {
+        if ((this.getVideoPIRLocationDeviceListCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetVideoPIRLocationDeviceListCompleted(this, new GetVideoPIRLocationDeviceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getVideoPIRLocationDeviceListCompletedHandler(this, new GetVideoPIRLocationDeviceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.monitoring-api.example/TC2/GetVideoPIRCaptureTypes", RequestNamespace="https://services.monitoring-api.example/TC2/", ResponseNamespace="https://services.monitoring-api.example/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.alarmnet.com/TC2/GetVideoPIRCaptureTypes", RequestNamespace="https://services.alarmnet.com/TC2/", ResponseNamespace="https://services.alarmnet.com/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public VideoPIRCaptureTypesResults GetVideoPIRCaptureTypes(string SessionID, string AdditionalInfo) {
         object[] results = this.Invoke("GetVideoPIRCaptureTypes", new object[] {
                     SessionID,
@@ -454,13 +447,13 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
     }
 
     private void OnGetVideoPIRCaptureTypesOperationCompleted(object arg) {
-        if ((this.GetVideoPIRCaptureTypesCompleted != null)) {
+        if ((this.getVideoPIRCaptureTypesCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetVideoPIRCaptureTypesCompleted(this, new GetVideoPIRCaptureTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getVideoPIRCaptureTypesCompletedHandler(this, new GetVideoPIRCaptureTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.monitoring-api.example/TC2/UpdateVideoPIRConfiguration", RequestNamespace="https://services.monitoring-api.example/TC2/", ResponseNamespace="https://services.monitoring-api.example/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.alarmnet.com/TC2/UpdateVideoPIRConfiguration", RequestNamespace="https://services.alarmnet.com/TC2/", ResponseNamespace="https://services.alarmnet.com/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public WebMethodResults UpdateVideoPIRConfiguration(string SessionID, long DeviceID, string DeviceName, string SYSTEM_Data, string VIDEO_Data, string MOTION_Data, string EVENT_Data, string AdditionalInfo) {
         object[] results = this.Invoke("UpdateVideoPIRConfiguration", new object[] {
                     SessionID,
@@ -494,13 +487,13 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
     }
 
     private void OnUpdateVideoPIRConfigurationOperationCompleted(object arg) {
-        if ((this.UpdateVideoPIRConfigurationCompleted != null)) {
+        if ((this.updateVideoPIRConfigurationCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.UpdateVideoPIRConfigurationCompleted(this, new UpdateVideoPIRConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.updateVideoPIRConfigurationCompletedHandler(this, new UpdateVideoPIRConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
-    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.monitoring-api.example/TC2/GetVideoPIREventRecord", RequestNamespace="https://services.monitoring-api.example/TC2/", ResponseNamespace="https://services.monitoring-api.example/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("https://services.alarmnet.com/TC2/GetVideoPIREventRecord", RequestNamespace="https://services.alarmnet.com/TC2/", ResponseNamespace="https://services.alarmnet.com/TC2/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
     public GetVideoPIREventRecordResults GetVideoPIREventRecord(string SessionId, long EventRecordId, string AdditionalInfo) {
         object[] results = this.Invoke("GetVideoPIREventRecord", new object[] {
                     SessionId,
@@ -521,6 +514,13 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
                     SessionId,
                     EventRecordId,
                     AdditionalInfo}, this.GetVideoPIREventRecordOperationCompleted, userState);
+    }
+
+    private void OnGetVideoPIREventRecordOperationCompleted(object arg) {
+        if ((this.getVideoPIREventRecordCompletedHandler != null)) {
+            System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+            this.getVideoPIREventRecordCompletedHandler(this, new GetVideoPIREventRecordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+        }
     }
 }
 }

@@ -7,13 +7,13 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
     private void OnGetEventsOperationCompleted(object arg) {
         // With no subscriber attached, the result and any error of the call are discarded without
         // notice. Subscribe before starting the call, not after.
-        if ((this.GetEventsCompleted != null)) {
+        if ((this.getEventsCompletedHandler != null)) {
             // The framework always hands this callback an InvokeCompletedEventArgs, so the cast
             // holds.
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Error, Cancelled and UserState pass through unchanged. Handlers should check Error
             // and Cancelled before reading the result.
-            this.GetEventsCompleted(this, new GetEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getEventsCompletedHandler(this, new GetEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -69,9 +69,9 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
     /// sees results from another operation.
     /// </summary>
     private void OnGetEventTypeFilterOperationCompleted(object arg) {
-        if ((this.GetEventTypeFilterCompleted != null)) {
+        if ((this.getEventTypeFilterCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetEventTypeFilterCompleted(this, new GetEventTypeFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getEventTypeFilterCompletedHandler(this, new GetEventTypeFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -118,9 +118,9 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
                     TimeFormat}, this.GetLiveEventsOperationCompleted, userState);
     }
     private void OnGetLiveEventsOperationCompleted(object arg) {
-        if ((this.GetLiveEventsCompleted != null)) {
+        if ((this.getLiveEventsCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetLiveEventsCompleted(this, new GetLiveEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getLiveEventsCompletedHandler(this, new GetLiveEventsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -154,9 +154,9 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
                     Note}, this.UpdateEventNotesOperationCompleted, userState);
     }
     private void OnUpdateEventNotesOperationCompleted(object arg) {
-        if ((this.UpdateEventNotesCompleted != null)) {
+        if ((this.updateEventNotesCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.UpdateEventNotesCompleted(this, new UpdateEventNotesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.updateEventNotesCompletedHandler(this, new UpdateEventNotesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -189,9 +189,9 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
                     IsHidden}, this.UpdateEventRecordHideStateOperationCompleted, userState);
     }
     private void OnUpdateEventRecordHideStateOperationCompleted(object arg) {
-        if ((this.UpdateEventRecordHideStateCompleted != null)) {
+        if ((this.updateEventRecordHideStateCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.UpdateEventRecordHideStateCompleted(this, new UpdateEventRecordHideStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.updateEventRecordHideStateCompletedHandler(this, new UpdateEventRecordHideStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -225,9 +225,9 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
                     IsLocked}, this.UpdateEventRecordLockStateOperationCompleted, userState);
     }
     private void OnUpdateEventRecordLockStateOperationCompleted(object arg) {
-        if ((this.UpdateEventRecordLockStateCompleted != null)) {
+        if ((this.updateEventRecordLockStateCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.UpdateEventRecordLockStateCompleted(this, new UpdateEventRecordLockStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.updateEventRecordLockStateCompletedHandler(this, new UpdateEventRecordLockStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -259,9 +259,9 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
                     SessionID}, this.IsCameraAvailableOperationCompleted, userState);
     }
     private void OnIsCameraAvailableOperationCompleted(object arg) {
-        if ((this.IsCameraAvailableCompleted != null)) {
+        if ((this.isCameraAvailableCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.IsCameraAvailableCompleted(this, new IsCameraAvailableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.isCameraAvailableCompletedHandler(this, new IsCameraAvailableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -294,9 +294,9 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
     /// here is direct only if that call was made on the UI thread.
     /// </summary>
     private void OnGetCameraStateOperationCompleted(object arg) {
-        if ((this.GetCameraStateCompleted != null)) {
+        if ((this.getCameraStateCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetCameraStateCompleted(this, new GetCameraStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getCameraStateCompletedHandler(this, new GetCameraStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -324,9 +324,9 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
                     SessionID}, this.GetCameraIOStateOperationCompleted, userState);
     }
     private void OnGetCameraIOStateOperationCompleted(object arg) {
-        if ((this.GetCameraIOStateCompleted != null)) {
+        if ((this.getCameraIOStateCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetCameraIOStateCompleted(this, new GetCameraIOStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getCameraIOStateCompletedHandler(this, new GetCameraIOStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -351,9 +351,9 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
                     SessionID}, this.GetCameraPositionOperationCompleted, userState);
     }
     private void OnGetCameraPositionOperationCompleted(object arg) {
-        if ((this.GetCameraPositionCompleted != null)) {
+        if ((this.getCameraPositionCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetCameraPositionCompleted(this, new GetCameraPositionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getCameraPositionCompletedHandler(this, new GetCameraPositionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -384,9 +384,9 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
                     PresetSlot}, this.GotoPresetOperationCompleted, userState);
     }
     private void OnGotoPresetOperationCompleted(object arg) {
-        if ((this.GotoPresetCompleted != null)) {
+        if ((this.gotoPresetCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GotoPresetCompleted(this, new GotoPresetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.gotoPresetCompletedHandler(this, new GotoPresetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -416,9 +416,9 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
                     PresetSlot}, this.StorePresetOperationCompleted, userState);
     }
     private void OnStorePresetOperationCompleted(object arg) {
-        if ((this.StorePresetCompleted != null)) {
+        if ((this.storePresetCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.StorePresetCompleted(this, new StorePresetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.storePresetCompletedHandler(this, new StorePresetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -457,9 +457,9 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
                     TiltSpeed}, this.MoveCameraOperationCompleted, userState);
     }
     private void OnMoveCameraOperationCompleted(object arg) {
-        if ((this.MoveCameraCompleted != null)) {
+        if ((this.moveCameraCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.MoveCameraCompleted(this, new MoveCameraCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.moveCameraCompletedHandler(this, new MoveCameraCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -491,9 +491,9 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
                     Y}, this.DirectPanTiltOperationCompleted, userState);
     }
     private void OnDirectPanTiltOperationCompleted(object arg) {
-        if ((this.DirectPanTiltCompleted != null)) {
+        if ((this.directPanTiltCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.DirectPanTiltCompleted(this, new DirectPanTiltCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.directPanTiltCompletedHandler(this, new DirectPanTiltCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -524,9 +524,9 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
                     NewState}, this.WLLED_ControlOperationCompleted, userState);
     }
     private void OnWLLED_ControlOperationCompleted(object arg) {
-        if ((this.WLLED_ControlCompleted != null)) {
+        if ((this.wlledControlCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.WLLED_ControlCompleted(this, new WLLED_ControlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.wlledControlCompletedHandler(this, new WLLED_ControlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -558,9 +558,9 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
                     NewState}, this.Output_ControlOperationCompleted, userState);
     }
     private void OnOutput_ControlOperationCompleted(object arg) {
-        if ((this.Output_ControlCompleted != null)) {
+        if ((this.outputControlCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.Output_ControlCompleted(this, new Output_ControlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.outputControlCompletedHandler(this, new Output_ControlCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -589,9 +589,9 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
                     SessionID}, this.TriggerVideoCaptureOperationCompleted, userState);
     }
     private void OnTriggerVideoCaptureOperationCompleted(object arg) {
-        if ((this.TriggerVideoCaptureCompleted != null)) {
+        if ((this.triggerVideoCaptureCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.TriggerVideoCaptureCompleted(this, new TriggerVideoCaptureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.triggerVideoCaptureCompletedHandler(this, new TriggerVideoCaptureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -639,9 +639,9 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
                     BitRate}, this.ConfigStreamModeOperationCompleted, userState);
     }
     private void OnConfigStreamModeOperationCompleted(object arg) {
-        if ((this.ConfigStreamModeCompleted != null)) {
+        if ((this.configStreamModeCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ConfigStreamModeCompleted(this, new ConfigStreamModeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.configStreamModeCompletedHandler(this, new ConfigStreamModeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 
@@ -677,9 +677,9 @@ public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientPro
     /// If no handler is attached when the response arrives, the camera list and any error are lost.
     /// </summary>
     private void OnGetLocationCameraListOperationCompleted(object arg) {
-        if ((this.GetLocationCameraListCompleted != null)) {
+        if ((this.getLocationCameraListCompletedHandler != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.GetLocationCameraListCompleted(this, new GetLocationCameraListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getLocationCameraListCompletedHandler(this, new GetLocationCameraListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 }

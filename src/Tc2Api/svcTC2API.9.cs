@@ -7,13 +7,6 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.18408")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="svcTC2APISoap", Namespace="https://services.alarmnet.com/TC2/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PanelBaseInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeviceInfo))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(NotificationInfoBase))]
     public partial class svcTC2API : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -39,9 +32,9 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
         }
         
         private void OnGetMediaServerConfigurationOperationCompleted(object arg) {
-            if ((this.GetMediaServerConfigurationCompleted != null)) {
+            if ((this.getMediaServerConfigurationCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetMediaServerConfigurationCompleted(this, new GetMediaServerConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMediaServerConfigurationCompletedHandler(this, new GetMediaServerConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

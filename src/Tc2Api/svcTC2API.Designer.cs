@@ -7,164 +7,314 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api {
 
         /// <remarks/>
         public event GetGPSDevicesCompletedEventHandler GetGPSDevicesCompleted {
-            add { bv += value; }
-            remove { bv -= value; }
+            add { getGPSDevicesCompletedHandler += value; }
+            remove { getGPSDevicesCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetGPSDeviceLocationDataCompletedEventHandler GetGPSDeviceLocationDataCompleted {
-            add { bw += value; }
-            remove { bw -= value; }
+            add { getGPSDeviceLocationDataCompletedHandler += value; }
+            remove { getGPSDeviceLocationDataCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetGPSDeviceGeoFenceCompletedEventHandler GetGPSDeviceGeoFenceCompleted {
-            add { bx += value; }
-            remove { bx -= value; }
+            add { getGPSDeviceGeoFenceCompletedHandler += value; }
+            remove { getGPSDeviceGeoFenceCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetEnteredGPSGeofencesCompletedEventHandler GetEnteredGPSGeofencesCompleted {
-            add { bz += value; }
-            remove { bz -= value; }
+            add { getEnteredGPSGeofencesCompletedHandler += value; }
+            remove { getEnteredGPSGeofencesCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event SendGPSLocateNowMessageCompletedEventHandler SendGPSLocateNowMessageCompleted {
-            add { ca += value; }
-            remove { ca -= value; }
+            add { sendGPSLocateNowMessageCompletedHandler += value; }
+            remove { sendGPSLocateNowMessageCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event SavePhotoForGPSDeviceCompletedEventHandler SavePhotoForGPSDeviceCompleted {
-            add { cb += value; }
-            remove { cb -= value; }
+            add { savePhotoForGPSDeviceCompletedHandler += value; }
+            remove { savePhotoForGPSDeviceCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event SaveGPSDeviceDataCompletedEventHandler SaveGPSDeviceDataCompleted {
-            add { cc += value; }
-            remove { cc -= value; }
+            add { saveGPSDeviceDataCompletedHandler += value; }
+            remove { saveGPSDeviceDataCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event RequestTWMSessionCompletedEventHandler RequestTWMSessionCompleted {
-            add { cd += value; }
-            remove { cd -= value; }
+            add { requestTWMSessionCompletedHandler += value; }
+            remove { requestTWMSessionCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetEulaInfoCompletedEventHandler GetEulaInfoCompleted {
-            add { ce += value; }
-            remove { ce -= value; }
+            add { getEulaInfoCompletedHandler += value; }
+            remove { getEulaInfoCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetEulaTextCompletedEventHandler GetEulaTextCompleted {
-            add { cf += value; }
-            remove { cf -= value; }
+            add { getEulaTextCompletedHandler += value; }
+            remove { getEulaTextCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event signEULACompletedEventHandler signEULACompleted {
-            add { cg += value; }
-            remove { cg -= value; }
+            add { signEULACompletedHandler += value; }
+            remove { signEULACompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetPreLoginEulaInfoCompletedEventHandler GetPreLoginEulaInfoCompleted {
-            add { ch += value; }
-            remove { ch -= value; }
+            add { getPreLoginEulaInfoCompletedHandler += value; }
+            remove { getPreLoginEulaInfoCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetPreLoginEulaTextCompletedEventHandler GetPreLoginEulaTextCompleted {
-            add { ci += value; }
-            remove { ci -= value; }
+            add { getPreLoginEulaTextCompletedHandler += value; }
+            remove { getPreLoginEulaTextCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetVideoPIRConfigurationCompletedEventHandler GetVideoPIRConfigurationCompleted {
-            add { cj += value; }
-            remove { cj -= value; }
+            add { getVideoPIRConfigurationCompletedHandler += value; }
+            remove { getVideoPIRConfigurationCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetVideoPIRLocationDeviceListCompletedEventHandler GetVideoPIRLocationDeviceListCompleted {
-            add { ck += value; }
-            remove { ck -= value; }
+            add { getVideoPIRLocationDeviceListCompletedHandler += value; }
+            remove { getVideoPIRLocationDeviceListCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetVideoPIRCaptureTypesCompletedEventHandler GetVideoPIRCaptureTypesCompleted {
-            add { cl += value; }
-            remove { cl -= value; }
+            add { getVideoPIRCaptureTypesCompletedHandler += value; }
+            remove { getVideoPIRCaptureTypesCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event UpdateVideoPIRConfigurationCompletedEventHandler UpdateVideoPIRConfigurationCompleted {
-            add { cm += value; }
-            remove { cm -= value; }
+            add { updateVideoPIRConfigurationCompletedHandler += value; }
+            remove { updateVideoPIRConfigurationCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetVideoPIREventRecordCompletedEventHandler GetVideoPIREventRecordCompleted {
-            add { cn += value; }
-            remove { cn -= value; }
+            add { getVideoPIREventRecordCompletedHandler += value; }
+            remove { getVideoPIREventRecordCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event TakeVideoPIRSnapshotsCompletedEventHandler TakeVideoPIRSnapshotsCompleted {
-            add { co += value; }
-            remove { co -= value; }
+            add { takeVideoPIRSnapshotsCompletedHandler += value; }
+            remove { takeVideoPIRSnapshotsCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetVideoPIRDeviceEventsCompletedEventHandler GetVideoPIRDeviceEventsCompleted {
-            add { cp += value; }
-            remove { cp -= value; }
+            add { getVideoPIRDeviceEventsCompletedHandler += value; }
+            remove { getVideoPIRDeviceEventsCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetImageCompletedEventHandler GetImageCompleted {
-            add { cq += value; }
-            remove { cq -= value; }
+            add { getImageCompletedHandler += value; }
+            remove { getImageCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetLogoImageCompletedEventHandler GetLogoImageCompleted {
-            add { cr += value; }
-            remove { cr -= value; }
+            add { getLogoImageCompletedHandler += value; }
+            remove { getLogoImageCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetContentImageCompletedEventHandler GetContentImageCompleted {
-            add { cs += value; }
-            remove { cs -= value; }
+            add { getContentImageCompletedHandler += value; }
+            remove { getContentImageCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetLocationCompletedEventHandler GetLocationCompleted {
-            add { ct += value; }
-            remove { ct -= value; }
+            add { getLocationCompletedHandler += value; }
+            remove { getLocationCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event GetLocationSimpleCompletedEventHandler GetLocationSimpleCompleted {
-            add { cu += value; }
-            remove { cu -= value; }
+            add { getLocationSimpleCompletedHandler += value; }
+            remove { getLocationSimpleCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event SaveLocationCompletedEventHandler SaveLocationCompleted {
-            add { cv += value; }
-            remove { cv -= value; }
+            add { saveLocationCompletedHandler += value; }
+            remove { saveLocationCompletedHandler -= value; }
         }
 
         /// <remarks/>
         public event SaveLocationSimpleCompletedEventHandler SaveLocationSimpleCompleted {
-            add { cw += value; }
-            remove { cw -= value; }
+            add { saveLocationSimpleCompletedHandler += value; }
+            remove { saveLocationSimpleCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event GetEventsCompletedEventHandler GetEventsCompleted {
+            add { getEventsCompletedHandler += value; }
+            remove { getEventsCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event GetEventTypeFilterCompletedEventHandler GetEventTypeFilterCompleted {
+            add { getEventTypeFilterCompletedHandler += value; }
+            remove { getEventTypeFilterCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event GetLiveEventsCompletedEventHandler GetLiveEventsCompleted {
+            add { getLiveEventsCompletedHandler += value; }
+            remove { getLiveEventsCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event UpdateEventNotesCompletedEventHandler UpdateEventNotesCompleted {
+            add { updateEventNotesCompletedHandler += value; }
+            remove { updateEventNotesCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event UpdateEventRecordHideStateCompletedEventHandler UpdateEventRecordHideStateCompleted {
+            add { updateEventRecordHideStateCompletedHandler += value; }
+            remove { updateEventRecordHideStateCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event UpdateEventRecordLockStateCompletedEventHandler UpdateEventRecordLockStateCompleted {
+            add { updateEventRecordLockStateCompletedHandler += value; }
+            remove { updateEventRecordLockStateCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event IsCameraAvailableCompletedEventHandler IsCameraAvailableCompleted {
+            add { isCameraAvailableCompletedHandler += value; }
+            remove { isCameraAvailableCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event GetCameraStateCompletedEventHandler GetCameraStateCompleted {
+            add { getCameraStateCompletedHandler += value; }
+            remove { getCameraStateCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event GetCameraIOStateCompletedEventHandler GetCameraIOStateCompleted {
+            add { getCameraIOStateCompletedHandler += value; }
+            remove { getCameraIOStateCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event GetCameraPositionCompletedEventHandler GetCameraPositionCompleted {
+            add { getCameraPositionCompletedHandler += value; }
+            remove { getCameraPositionCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event GotoPresetCompletedEventHandler GotoPresetCompleted {
+            add { gotoPresetCompletedHandler += value; }
+            remove { gotoPresetCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event StorePresetCompletedEventHandler StorePresetCompleted {
+            add { storePresetCompletedHandler += value; }
+            remove { storePresetCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event MoveCameraCompletedEventHandler MoveCameraCompleted {
+            add { moveCameraCompletedHandler += value; }
+            remove { moveCameraCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event DirectPanTiltCompletedEventHandler DirectPanTiltCompleted {
+            add { directPanTiltCompletedHandler += value; }
+            remove { directPanTiltCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event WLLED_ControlCompletedEventHandler WLLED_ControlCompleted {
+            add { wlledControlCompletedHandler += value; }
+            remove { wlledControlCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event Output_ControlCompletedEventHandler Output_ControlCompleted {
+            add { outputControlCompletedHandler += value; }
+            remove { outputControlCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event TriggerVideoCaptureCompletedEventHandler TriggerVideoCaptureCompleted {
+            add { triggerVideoCaptureCompletedHandler += value; }
+            remove { triggerVideoCaptureCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event ConfigStreamModeCompletedEventHandler ConfigStreamModeCompleted {
+            add { configStreamModeCompletedHandler += value; }
+            remove { configStreamModeCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event GetLocationCameraListCompletedEventHandler GetLocationCameraListCompleted {
+            add { getLocationCameraListCompletedHandler += value; }
+            remove { getLocationCameraListCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event GetMediaServerConfigurationCompletedEventHandler GetMediaServerConfigurationCompleted {
+            add { getMediaServerConfigurationCompletedHandler += value; }
+            remove { getMediaServerConfigurationCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event GetPanelFullStatusByDeviceIDExCompletedEventHandler GetPanelFullStatusByDeviceIDExCompleted {
+            add { getPanelFullStatusByDeviceIDExCompletedHandler += value; }
+            remove { getPanelFullStatusByDeviceIDExCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event GetZonesListInStateCompletedEventHandler GetZonesListInStateCompleted {
+            add { getZonesListInStateCompletedHandler += value; }
+            remove { getZonesListInStateCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event GetZonesListInStateExCompletedEventHandler GetZonesListInStateExCompleted {
+            add { getZonesListInStateExCompletedHandler += value; }
+            remove { getZonesListInStateExCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event GetPanelMetaDataAndFullStatusByDeviceIDCompletedEventHandler GetPanelMetaDataAndFullStatusByDeviceIDCompleted {
+            add { getPanelMetaDataAndFullStatusByDeviceIDCompletedHandler += value; }
+            remove { getPanelMetaDataAndFullStatusByDeviceIDCompletedHandler -= value; }
+        }
+
+        /// <remarks/>
+        public event GetPanelMetaDataAndFullStatusByDeviceIDExCompletedEventHandler GetPanelMetaDataAndFullStatusByDeviceIDExCompleted {
+            add { getPanelMetaDataAndFullStatusByDeviceIDExCompletedHandler += value; }
+            remove { getPanelMetaDataAndFullStatusByDeviceIDExCompletedHandler -= value; }
         }
     }
 }

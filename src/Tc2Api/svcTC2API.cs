@@ -671,6 +671,13 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api
                 this.useDefaultCredentialsSetExplicitly = true;
             }
         }
+
+        private bool IsLocalFileSystemWebService(string url) {
+            if (string.IsNullOrEmpty(url)) {
+                return false;
+            }
+            return string.Equals(new System.Uri(url).Host, "localhost", System.StringComparison.OrdinalIgnoreCase);
+        }
         
         public event GetUsersCompletedEventHandler GetUsersCompleted {
             add {
