@@ -16,10 +16,8 @@ namespace Honeywell.TorraVan.Diagnostic
             {
                 if (exception.InnerException != null)
                 {
-                    // Matching on the exact message text means a localized or reworded message is
-                    // not recognised as an SPI error.
                     if (exception.InnerException is System.Net.Sockets.SocketException &&
-                        exception.InnerException.Message == "An established connection was aborted by the software in your host machine")
+                        ((SocketException)exception.InnerException).SocketErrorCode == SocketError.ConnectionAborted)
                     {
                         translation.HasSpiError = true;
                     }
