@@ -10,7 +10,9 @@ namespace Honeywell.TorraVan.Diagnostic
     /// </summary>
     internal class MainForm : Form
     {
+        private System.Windows.Forms.Label UserNameLabel;
         private System.Windows.Forms.TextBox UserNameBox;
+        private System.Windows.Forms.Label PasswordLabel;
         private System.Windows.Forms.TextBox PasswordBox;
         private System.Windows.Forms.Button StartButton;
         private System.Windows.Forms.FlowLayoutPanel StepRows;
@@ -63,23 +65,41 @@ namespace Honeywell.TorraVan.Diagnostic
 
         private void InitializeComponent()
         {
+            this.UserNameLabel = new System.Windows.Forms.Label();
             this.UserNameBox = new System.Windows.Forms.TextBox();
+            this.PasswordLabel = new System.Windows.Forms.Label();
             this.PasswordBox = new System.Windows.Forms.TextBox();
             this.StartButton = new System.Windows.Forms.Button();
             this.StepRows = new System.Windows.Forms.FlowLayoutPanel();
             this.MessageLabel = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
+            // UserNameLabel
+            // 
+            this.UserNameLabel.ForeColor = System.Drawing.Color.White;
+            this.UserNameLabel.Location = new System.Drawing.Point(12, 15);
+            this.UserNameLabel.Name = "UserNameLabel";
+            this.UserNameLabel.Size = new System.Drawing.Size(70, 17);
+            this.UserNameLabel.Text = "User name";
+            // 
             // UserNameBox
             // 
-            this.UserNameBox.Location = new System.Drawing.Point(12, 12);
+            this.UserNameBox.Location = new System.Drawing.Point(85, 12);
             this.UserNameBox.Name = "UserNameBox";
             this.UserNameBox.Size = new System.Drawing.Size(250, 20);
             this.UserNameBox.TabIndex = 0;
             // 
+            // PasswordLabel
+            // 
+            this.PasswordLabel.ForeColor = System.Drawing.Color.White;
+            this.PasswordLabel.Location = new System.Drawing.Point(350, 15);
+            this.PasswordLabel.Name = "PasswordLabel";
+            this.PasswordLabel.Size = new System.Drawing.Size(65, 17);
+            this.PasswordLabel.Text = "Password";
+            // 
             // PasswordBox
             // 
-            this.PasswordBox.Location = new System.Drawing.Point(274, 12);
+            this.PasswordBox.Location = new System.Drawing.Point(418, 12);
             this.PasswordBox.Name = "PasswordBox";
             this.PasswordBox.Size = new System.Drawing.Size(250, 20);
             this.PasswordBox.TabIndex = 1;
@@ -88,7 +108,7 @@ namespace Honeywell.TorraVan.Diagnostic
             // StartButton
             // 
             this.StartButton.BackColor = System.Drawing.SystemColors.Control;
-            this.StartButton.Location = new System.Drawing.Point(536, 10);
+            this.StartButton.Location = new System.Drawing.Point(680, 10);
             this.StartButton.Name = "StartButton";
             this.StartButton.Size = new System.Drawing.Size(100, 24);
             this.StartButton.TabIndex = 2;
@@ -102,7 +122,7 @@ namespace Honeywell.TorraVan.Diagnostic
             this.StepRows.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.StepRows.Location = new System.Drawing.Point(12, 46);
             this.StepRows.Name = "StepRows";
-            this.StepRows.Size = new System.Drawing.Size(1060, 560);
+            this.StepRows.Size = new System.Drawing.Size(1060, 580);
             this.StepRows.TabIndex = 3;
             this.StepRows.WrapContents = false;
             // 
@@ -110,16 +130,18 @@ namespace Honeywell.TorraVan.Diagnostic
             // 
             this.MessageLabel.Font = new System.Drawing.Font("Segoe UI", 14F);
             this.MessageLabel.ForeColor = System.Drawing.Color.White;
-            this.MessageLabel.Location = new System.Drawing.Point(12, 616);
+            this.MessageLabel.Location = new System.Drawing.Point(12, 636);
             this.MessageLabel.Name = "MessageLabel";
-            this.MessageLabel.Size = new System.Drawing.Size(1060, 120);
+            this.MessageLabel.Size = new System.Drawing.Size(1060, 100);
             this.MessageLabel.TabIndex = 4;
             // 
             // MainForm
             // 
             this.BackColor = System.Drawing.Color.FromArgb(0x1E, 0x1E, 0x1E);
             this.ClientSize = new System.Drawing.Size(1084, 748);
+            this.Controls.Add(this.UserNameLabel);
             this.Controls.Add(this.UserNameBox);
+            this.Controls.Add(this.PasswordLabel);
             this.Controls.Add(this.PasswordBox);
             this.Controls.Add(this.StartButton);
             this.Controls.Add(this.StepRows);
