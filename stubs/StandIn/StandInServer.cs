@@ -159,12 +159,12 @@ namespace StandIn
             else if (request.HttpMethod == "GET")
             {
                 // A relative Url in addresses.json is an address of this stand-in.
-                var addresses = JObject.Parse(File.ReadAllText(Path.Combine(dataFolder, "addresses.json")));
-                foreach (var address in addresses["AddressList"])
+                var addresses = JObject.Parse(File.ReadAllText(Path.Combine(dataFolder, "addresses.json")))["AddressList"];
+                foreach (var address in addresses)
                 {
                     address["Url"] = new Uri(baseAddress, (string)address["Url"]).ToString();
                 }
-                Answer(response, 200, "application/json", addresses.ToString());
+                Answer(response, 200, "application/json", new JObject(new JProperty("AddressList", addresses)).ToString());
             }
             else if (request.HttpMethod == "POST")
             {
