@@ -10,8 +10,8 @@ namespace Honeywell.TorraVan.Diagnostic
         public static Translation Translate(IEnumerable<Exception> exceptions)
         {
             var translation = new Translation();
-            // An exception with no inner exception counts as a general error; one with an inner
-            // exception counts only when it matches the aborted-socket case.
+            // An exception whose inner exception is an aborted socket counts as an SPI error; any
+            // other exception counts as a general error.
             foreach (var exception in exceptions)
             {
                 if (exception.InnerException != null)
@@ -20,6 +20,10 @@ namespace Honeywell.TorraVan.Diagnostic
                         ((SocketException)exception.InnerException).SocketErrorCode == SocketError.ConnectionAborted)
                     {
                         translation.HasSpiError = true;
+                    }
+                    else
+                    {
+                        translation.HasGeneralError = true;
                     }
                 }
                 else

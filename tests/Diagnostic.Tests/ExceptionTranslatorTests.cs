@@ -32,15 +32,21 @@ namespace Honeywell.TorraVan.Diagnostic.Tests
         }
 
         [Fact]
-        public void AnyOtherInnerExceptionIsNeitherAndGivesNoAdvice()
+        public void AnyOtherInnerExceptionIsAGeneralError()
         {
             var refused = new WebException("Unable to connect", new SocketException((int)SocketError.ConnectionRefused));
 
             var translation = ExceptionTranslator.Translate(new[] { refused });
 
             Assert.False(translation.HasSpiError);
-            Assert.False(translation.HasGeneralError);
-            Assert.Equal(string.Empty, translation.ToString());
+            Assert.True(translation.HasGeneralError);
+            Assert.Equal(GeneralAdvice, translation.ToString());
+        }
+
+        [Fact]
+        public void NoExceptionGivesNoAdvice()
+        {
+            Assert.Equal(string.Empty, ExceptionTranslator.Translate(new Exception[0]).ToString());
         }
     }
 }
