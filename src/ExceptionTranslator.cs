@@ -16,8 +16,8 @@ namespace Honeywell.TorraVan.Diagnostic
             {
                 if (exception.InnerException != null)
                 {
-                    if (exception.InnerException is System.Net.Sockets.SocketException &&
-                        ((SocketException)exception.InnerException).SocketErrorCode == SocketError.ConnectionAborted)
+                    if (exception.InnerException is SocketException socketException &&
+                        socketException.SocketErrorCode == SocketError.ConnectionAborted)
                     {
                         translation.HasSpiError = true;
                     }
