@@ -681,162 +681,162 @@ namespace Honeywell.TorraVan.Diagnostic.Tc2Api
         
         public event GetUsersCompletedEventHandler GetUsersCompleted {
             add {
-                GetUsersCompletedEventHandler eventHandler_ref = getUsersCompletedHandler;
-                GetUsersCompletedEventHandler eventHandler_void;
+                GetUsersCompletedEventHandler current = getUsersCompletedHandler;
+                GetUsersCompletedEventHandler expected;
                 do
                 {
-                    eventHandler_void = eventHandler_ref;
-                    GetUsersCompletedEventHandler value_new = (GetUsersCompletedEventHandler)System.Delegate.Combine(eventHandler_void, value);
-                    eventHandler_ref = System.Threading.Interlocked.CompareExchange(ref getUsersCompletedHandler, value_new, eventHandler_void);
-                } while ((object)eventHandler_ref != (object)eventHandler_void);
+                    expected = current;
+                    GetUsersCompletedEventHandler updated = (GetUsersCompletedEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref getUsersCompletedHandler, updated, expected);
+                } while ((object)current != (object)expected);
             }
             remove {
-                GetUsersCompletedEventHandler eventHandler_ref = getUsersCompletedHandler;
-                GetUsersCompletedEventHandler eventHandler_void;
+                GetUsersCompletedEventHandler current = getUsersCompletedHandler;
+                GetUsersCompletedEventHandler expected;
                 do
                 {
-                    eventHandler_void = eventHandler_ref;
-                    GetUsersCompletedEventHandler value_new = (GetUsersCompletedEventHandler)System.Delegate.Remove(eventHandler_void, value);
-                    eventHandler_ref = System.Threading.Interlocked.CompareExchange(ref getUsersCompletedHandler, value_new, eventHandler_void);
-                } while ((object)eventHandler_ref != (object)eventHandler_void);
+                    expected = current;
+                    GetUsersCompletedEventHandler updated = (GetUsersCompletedEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref getUsersCompletedHandler, updated, expected);
+                } while ((object)current != (object)expected);
             }
         }
         
         public event DeleteUserInfoCompletedEventHandler DeleteUserInfoCompleted {
             add {
-                DeleteUserInfoCompletedEventHandler eventHandler_ref = deleteUserInfoCompletedHandler;
-                DeleteUserInfoCompletedEventHandler eventHandler_void;
+                DeleteUserInfoCompletedEventHandler current = deleteUserInfoCompletedHandler;
+                DeleteUserInfoCompletedEventHandler expected;
                 do
                 {
-                    eventHandler_void = eventHandler_ref;
-                    DeleteUserInfoCompletedEventHandler value_new = (DeleteUserInfoCompletedEventHandler)System.Delegate.Combine(eventHandler_void, value);
-                    eventHandler_ref = System.Threading.Interlocked.CompareExchange(ref deleteUserInfoCompletedHandler, value_new, eventHandler_void);
-                } while ((object)eventHandler_ref != (object)eventHandler_void);
+                    expected = current;
+                    DeleteUserInfoCompletedEventHandler updated = (DeleteUserInfoCompletedEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref deleteUserInfoCompletedHandler, updated, expected);
+                } while ((object)current != (object)expected);
             }
             remove {
-                DeleteUserInfoCompletedEventHandler eventHandler_ref = deleteUserInfoCompletedHandler;
-                DeleteUserInfoCompletedEventHandler eventHandler_void;
+                DeleteUserInfoCompletedEventHandler current = deleteUserInfoCompletedHandler;
+                DeleteUserInfoCompletedEventHandler expected;
                 do
                 {
-                    eventHandler_void = eventHandler_ref;
-                    DeleteUserInfoCompletedEventHandler value_new = (DeleteUserInfoCompletedEventHandler)System.Delegate.Remove(eventHandler_void, value);
-                    eventHandler_ref = System.Threading.Interlocked.CompareExchange(ref deleteUserInfoCompletedHandler, value_new, eventHandler_void);
-                } while ((object)eventHandler_ref != (object)eventHandler_void);
+                    expected = current;
+                    DeleteUserInfoCompletedEventHandler updated = (DeleteUserInfoCompletedEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref deleteUserInfoCompletedHandler, updated, expected);
+                } while ((object)current != (object)expected);
             }
         }
         
         public event DisableEnableUserCompletedEventHandler DisableEnableUserCompleted {
             add {
-                DisableEnableUserCompletedEventHandler eventHandler_ref = disableEnableUserCompletedHandler;
-                DisableEnableUserCompletedEventHandler eventHandler_void;
+                DisableEnableUserCompletedEventHandler current = disableEnableUserCompletedHandler;
+                DisableEnableUserCompletedEventHandler expected;
                 do
                 {
-                    eventHandler_void = eventHandler_ref;
-                    DisableEnableUserCompletedEventHandler value_new = (DisableEnableUserCompletedEventHandler)System.Delegate.Combine(eventHandler_void, value);
-                    eventHandler_ref = System.Threading.Interlocked.CompareExchange(ref disableEnableUserCompletedHandler, value_new, eventHandler_void);
-                } while ((object)eventHandler_ref != (object)eventHandler_void);
+                    expected = current;
+                    DisableEnableUserCompletedEventHandler updated = (DisableEnableUserCompletedEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref disableEnableUserCompletedHandler, updated, expected);
+                } while ((object)current != (object)expected);
             }
             remove {
-                DisableEnableUserCompletedEventHandler eventHandler_ref = disableEnableUserCompletedHandler;
-                DisableEnableUserCompletedEventHandler eventHandler_void;
+                DisableEnableUserCompletedEventHandler current = disableEnableUserCompletedHandler;
+                DisableEnableUserCompletedEventHandler expected;
                 do
                 {
-                    eventHandler_void = eventHandler_ref;
-                    DisableEnableUserCompletedEventHandler value_new = (DisableEnableUserCompletedEventHandler)System.Delegate.Remove(eventHandler_void, value);
-                    eventHandler_ref = System.Threading.Interlocked.CompareExchange(ref disableEnableUserCompletedHandler, value_new, eventHandler_void);
-                } while ((object)eventHandler_ref != (object)eventHandler_void);
+                    expected = current;
+                    DisableEnableUserCompletedEventHandler updated = (DisableEnableUserCompletedEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref disableEnableUserCompletedHandler, updated, expected);
+                } while ((object)current != (object)expected);
             }
         }
 
         public event UpdateEulaCompletedEventHandler UpdateEulaCompleted {
             add {
-                UpdateEulaCompletedEventHandler eventHandler_ref = updateEulaCompletedHandler;
-                UpdateEulaCompletedEventHandler eventHandler_void;
+                UpdateEulaCompletedEventHandler current = updateEulaCompletedHandler;
+                UpdateEulaCompletedEventHandler expected;
                 do
                 {
-                    eventHandler_void = eventHandler_ref;
-                    UpdateEulaCompletedEventHandler value_new = (UpdateEulaCompletedEventHandler)System.Delegate.Combine(eventHandler_void, value);
-                    eventHandler_ref = System.Threading.Interlocked.CompareExchange(ref updateEulaCompletedHandler, value_new, eventHandler_void);
-                } while ((object)eventHandler_ref != (object)eventHandler_void);
+                    expected = current;
+                    UpdateEulaCompletedEventHandler updated = (UpdateEulaCompletedEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref updateEulaCompletedHandler, updated, expected);
+                } while ((object)current != (object)expected);
             }
             remove {
-                UpdateEulaCompletedEventHandler eventHandler_ref = updateEulaCompletedHandler;
-                UpdateEulaCompletedEventHandler eventHandler_void;
+                UpdateEulaCompletedEventHandler current = updateEulaCompletedHandler;
+                UpdateEulaCompletedEventHandler expected;
                 do
                 {
-                    eventHandler_void = eventHandler_ref;
-                    UpdateEulaCompletedEventHandler value_new = (UpdateEulaCompletedEventHandler)System.Delegate.Remove(eventHandler_void, value);
-                    eventHandler_ref = System.Threading.Interlocked.CompareExchange(ref updateEulaCompletedHandler, value_new, eventHandler_void);
-                } while ((object)eventHandler_ref != (object)eventHandler_void);
+                    expected = current;
+                    UpdateEulaCompletedEventHandler updated = (UpdateEulaCompletedEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref updateEulaCompletedHandler, updated, expected);
+                } while ((object)current != (object)expected);
             }
         }
 
         public event GetUserInfoCompletedEventHandler GetUserInfoCompleted {
             add {
-                GetUserInfoCompletedEventHandler eventHandler_ref = getUserInfoCompletedHandler;
-                GetUserInfoCompletedEventHandler eventHandler_void;
+                GetUserInfoCompletedEventHandler current = getUserInfoCompletedHandler;
+                GetUserInfoCompletedEventHandler expected;
                 do
                 {
-                    eventHandler_void = eventHandler_ref;
-                    GetUserInfoCompletedEventHandler value_new = (GetUserInfoCompletedEventHandler)System.Delegate.Combine(eventHandler_void, value);
-                    eventHandler_ref = System.Threading.Interlocked.CompareExchange(ref getUserInfoCompletedHandler, value_new, eventHandler_void);
-                } while ((object)eventHandler_ref != (object)eventHandler_void);
+                    expected = current;
+                    GetUserInfoCompletedEventHandler updated = (GetUserInfoCompletedEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref getUserInfoCompletedHandler, updated, expected);
+                } while ((object)current != (object)expected);
             }
             remove {
-                GetUserInfoCompletedEventHandler eventHandler_ref = getUserInfoCompletedHandler;
-                GetUserInfoCompletedEventHandler eventHandler_void;
+                GetUserInfoCompletedEventHandler current = getUserInfoCompletedHandler;
+                GetUserInfoCompletedEventHandler expected;
                 do
                 {
-                    eventHandler_void = eventHandler_ref;
-                    GetUserInfoCompletedEventHandler value_new = (GetUserInfoCompletedEventHandler)System.Delegate.Remove(eventHandler_void, value);
-                    eventHandler_ref = System.Threading.Interlocked.CompareExchange(ref getUserInfoCompletedHandler, value_new, eventHandler_void);
-                } while ((object)eventHandler_ref != (object)eventHandler_void);
+                    expected = current;
+                    GetUserInfoCompletedEventHandler updated = (GetUserInfoCompletedEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref getUserInfoCompletedHandler, updated, expected);
+                } while ((object)current != (object)expected);
             }
         }
 
         public event DeleteUserCompletedEventHandler DeleteUserCompleted {
             add {
-                DeleteUserCompletedEventHandler eventHandler_ref = deleteUserCompletedHandler;
-                DeleteUserCompletedEventHandler eventHandler_void;
+                DeleteUserCompletedEventHandler current = deleteUserCompletedHandler;
+                DeleteUserCompletedEventHandler expected;
                 do
                 {
-                    eventHandler_void = eventHandler_ref;
-                    DeleteUserCompletedEventHandler value_new = (DeleteUserCompletedEventHandler)System.Delegate.Combine(eventHandler_void, value);
-                    eventHandler_ref = System.Threading.Interlocked.CompareExchange(ref deleteUserCompletedHandler, value_new, eventHandler_void);
-                } while ((object)eventHandler_ref != (object)eventHandler_void);
+                    expected = current;
+                    DeleteUserCompletedEventHandler updated = (DeleteUserCompletedEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref deleteUserCompletedHandler, updated, expected);
+                } while ((object)current != (object)expected);
             }
             remove {
-                DeleteUserCompletedEventHandler eventHandler_ref = deleteUserCompletedHandler;
-                DeleteUserCompletedEventHandler eventHandler_void;
+                DeleteUserCompletedEventHandler current = deleteUserCompletedHandler;
+                DeleteUserCompletedEventHandler expected;
                 do
                 {
-                    eventHandler_void = eventHandler_ref;
-                    DeleteUserCompletedEventHandler value_new = (DeleteUserCompletedEventHandler)System.Delegate.Remove(eventHandler_void, value);
-                    eventHandler_ref = System.Threading.Interlocked.CompareExchange(ref deleteUserCompletedHandler, value_new, eventHandler_void);
-                } while ((object)eventHandler_ref != (object)eventHandler_void);
+                    expected = current;
+                    DeleteUserCompletedEventHandler updated = (DeleteUserCompletedEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref deleteUserCompletedHandler, updated, expected);
+                } while ((object)current != (object)expected);
             }
         }
 
         public event DisableEnableUserExCompletedEventHandler DisableEnableUserExCompleted {
             add {
-                DisableEnableUserExCompletedEventHandler eventHandler_ref = disableEnableUserExCompletedHandler;
-                DisableEnableUserExCompletedEventHandler eventHandler_void;
+                DisableEnableUserExCompletedEventHandler current = disableEnableUserExCompletedHandler;
+                DisableEnableUserExCompletedEventHandler expected;
                 do
                 {
-                    eventHandler_void = eventHandler_ref;
-                    DisableEnableUserExCompletedEventHandler value_new = (DisableEnableUserExCompletedEventHandler)System.Delegate.Combine(eventHandler_void, value);
-                    eventHandler_ref = System.Threading.Interlocked.CompareExchange(ref disableEnableUserExCompletedHandler, value_new, eventHandler_void);
-                } while ((object)eventHandler_ref != (object)eventHandler_void);
+                    expected = current;
+                    DisableEnableUserExCompletedEventHandler updated = (DisableEnableUserExCompletedEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref disableEnableUserExCompletedHandler, updated, expected);
+                } while ((object)current != (object)expected);
             }
             remove {
-                DisableEnableUserExCompletedEventHandler eventHandler_ref = disableEnableUserExCompletedHandler;
-                DisableEnableUserExCompletedEventHandler eventHandler_void;
+                DisableEnableUserExCompletedEventHandler current = disableEnableUserExCompletedHandler;
+                DisableEnableUserExCompletedEventHandler expected;
                 do
                 {
-                    eventHandler_void = eventHandler_ref;
-                    DisableEnableUserExCompletedEventHandler value_new = (DisableEnableUserExCompletedEventHandler)System.Delegate.Remove(eventHandler_void, value);
-                    eventHandler_ref = System.Threading.Interlocked.CompareExchange(ref disableEnableUserExCompletedHandler, value_new, eventHandler_void);
-                } while ((object)eventHandler_ref != (object)eventHandler_void);
+                    expected = current;
+                    DisableEnableUserExCompletedEventHandler updated = (DisableEnableUserExCompletedEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref disableEnableUserExCompletedHandler, updated, expected);
+                } while ((object)current != (object)expected);
             }
         }
     }
