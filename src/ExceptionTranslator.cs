@@ -14,17 +14,10 @@ namespace Honeywell.TorraVan.Diagnostic
             // other exception counts as a general error.
             foreach (var exception in exceptions)
             {
-                if (exception.InnerException != null)
+                if (exception.InnerException is SocketException socketException &&
+                    socketException.SocketErrorCode == SocketError.ConnectionAborted)
                 {
-                    if (exception.InnerException is SocketException socketException &&
-                        socketException.SocketErrorCode == SocketError.ConnectionAborted)
-                    {
-                        translation.HasSpiError = true;
-                    }
-                    else
-                    {
-                        translation.HasGeneralError = true;
-                    }
+                    translation.HasSpiError = true;
                 }
                 else
                 {
